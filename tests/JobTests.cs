@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Soteshop2;
 using SoteshopClient;
@@ -19,40 +20,35 @@ public class JobTests
         Assert.True(client.Context.FromSettings);
     }
 
-    // Shows a box through show, and returns the caption of the box that was shown.
-    static string CaptionOf(Form owner, Func<Form, DialogResult> show)
+    // Returns the caption and the message of the box that show shows.
+    static (string, string) CaptionAndMessageOf(Form owner, Func<Form, DialogResult> show)
     {
-        string caption = null;
+        Form box = null;
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != owner);
+            box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != owner);
             if (box == null) return;
             timer.Stop();
-            caption = box.Text;
             box.Close();
         };
         timer.Start();
         show(owner);
-        return caption;
+        // Mono's message box keeps its message only in this field.
+        return (box.Text, (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
     }
 
     [Fact]
     public void MessageBoxCaptionFallsBackToOwnerTitle()
     {
-        using (var owner = new Form { Text = "Owner" })
-        {
-            Assert.Equal("Owner", CaptionOf(owner, o => Helper.MessageBox(o, "text")));
-            Assert.Equal("Given", CaptionOf(owner, o => Helper.MessageBox(o, "text", "Given")));
-        }
+        var owner = new Form { Text = "Owner" };
+        Assert.Equal(("Owner", "text"), CaptionAndMessageOf(owner, o => Helper.MessageBox(o, "text")));
+        Assert.Equal(("Given", "text"), CaptionAndMessageOf(owner, o => Helper.MessageBox(o, "text", "Given")));
     }
 
     [Fact]
-    public void ErrorBoxShowsUnderBlad()
+    public void ErrorBoxShowsTheMessageUnderBlad()
     {
-        using (var owner = new Form { Text = "Owner" })
-        {
-            Assert.Equal("Błąd", CaptionOf(owner, o => Helper.ErrorBox(o, new Exception("boom"))));
-        }
+        Assert.Equal(("Błąd", "boom"), CaptionAndMessageOf(null, o => Helper.ErrorBox(o, new Exception("boom"))));
     }
 }
